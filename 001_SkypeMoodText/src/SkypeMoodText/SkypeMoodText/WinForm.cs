@@ -108,7 +108,7 @@ namespace SkypeMoodText
 
             if (theEventArgs.Response.Contains("PROFILE RICH_MOOD_TEXT"))
             {
-                this.SkypeMoodText = theEventArgs.Response.Remove(0, 22);
+                this.SkypeMoodText = theEventArgs.Response.Remove(0, 23);
             }
 
         }
