@@ -14,6 +14,9 @@ namespace Writer
         [STAThread]
         public static int Main(string[] args)
         {
+            // Mono's WebBrowser has no engine here but the stand-in beside this program.
+            if (Environment.GetEnvironmentVariable("MONO_BROWSER_ENGINE") == null)
+                Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
             bool options = args[0] == "--options";
             int first = options ? 1 : 0;
             string menuText = args[first];
