@@ -46,6 +46,7 @@ namespace WLW_Wikipedia_plugin
                     }
                     uc._comBox.SelectedIndex = 0;
                     uc._lnkLbl.Tag = _link + uc._comBox.Items[uc._comBox.SelectedIndex].ToString().Trim();
+                    uc._comBox.SelectedIndexChanged += (s, ev) => ReplaceText();
                     flowLayoutPanel1.Controls.Add(uc);
                 }
                 ReplaceText();
