@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using WindowsLive.Writer.Api;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -52,6 +53,15 @@ namespace WriterPlugins.Tests
                 Assert.Empty(pending);
                 return result;
             }
+        }
+
+        /// <summary>Calls CreateContent as Writer does, acting on its dialogs with the steps.</summary>
+        public static DialogResult Insert(this ContentSource source, ref string content, params Action<Form>[] steps)
+        {
+            string newContent = content;
+            DialogResult result = Run(() => source.CreateContent(null, ref newContent), steps);
+            content = newContent;
+            return result;
         }
 
         public static T Find<T>(this Form form, string name) where T : Control

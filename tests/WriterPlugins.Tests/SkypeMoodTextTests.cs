@@ -17,19 +17,11 @@ namespace WriterPlugins.Tests
             Environment.SetEnvironmentVariable("SKYPE_PROFILE", profile);
         }
 
-        private static DialogResult Insert(ref string content, params Action<Form>[] steps)
-        {
-            string newContent = content;
-            DialogResult result = Dialogs.Run(() => new SkypeMoodTextPlugin().CreateContent(null, ref newContent), steps);
-            content = newContent;
-            return result;
-        }
-
         [Fact]
         public void InsertsChosenButtonAndMoodText()
         {
             string content = "";
-            DialogResult result = Insert(ref content, form =>
+            DialogResult result = new SkypeMoodTextPlugin().Insert(ref content, form =>
             {
                 form.Find<RadioButton>("radioButton2").Checked = true;
                 form.Find<Button>("MbtnYes").PerformClick();
@@ -49,7 +41,7 @@ namespace WriterPlugins.Tests
         public void InsertsOnlyWhatIsTicked(bool button, bool mood)
         {
             string content = "";
-            Insert(ref content, form =>
+            new SkypeMoodTextPlugin().Insert(ref content, form =>
             {
                 form.Find<RadioButton>("radioButton5").Checked = true;
                 form.Find<CheckBox>("btCBinsertButton").Checked = button;
@@ -67,7 +59,7 @@ namespace WriterPlugins.Tests
         public void CancelInsertsNothing(string cancel)
         {
             string content = "<p>selected</p>";
-            DialogResult result = Insert(ref content, form => form.Find<Button>(cancel).PerformClick());
+            DialogResult result = new SkypeMoodTextPlugin().Insert(ref content, form => form.Find<Button>(cancel).PerformClick());
 
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Equal("<p>selected</p>", content);
@@ -80,7 +72,7 @@ namespace WriterPlugins.Tests
             string title = null;
             Point held = Point.Empty, released = Point.Empty;
             int aboutWidth = 0;
-            Insert(ref content, form =>
+            new SkypeMoodTextPlugin().Insert(ref content, form =>
             {
                 title = form.Find<Label>("MlblTitle").Text;
                 PictureBox titleBar = form.Find<PictureBox>("pictureBox10");

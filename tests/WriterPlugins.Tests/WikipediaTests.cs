@@ -35,14 +35,6 @@ namespace WriterPlugins.Tests
             plugin.Initialize(new PluginProperties(Path.GetTempFileName()));
         }
 
-        private DialogResult Insert(ref string content, params Action<Form>[] steps)
-        {
-            string newContent = content;
-            DialogResult result = Dialogs.Run(() => plugin.CreateContent(null, ref newContent), steps);
-            content = newContent;
-            return result;
-        }
-
         private static void GetLinks(Form form, string keywords)
         {
             form.Find<TextBox>("textBox1").Text = keywords;
@@ -59,7 +51,7 @@ namespace WriterPlugins.Tests
         {
             string content = "<p>Paris and Berlin</p>";
             string[][] candidates = null;
-            DialogResult result = Insert(ref content, form =>
+            DialogResult result = plugin.Insert(ref content, form =>
             {
                 GetLinks(form, "Paris,Berlin");
                 candidates = form.Controls.Find("_comBox", true).Cast<ComboBox>().Select(c => c.Items.Cast<string>().ToArray()).ToArray();
@@ -77,7 +69,7 @@ namespace WriterPlugins.Tests
         {
             string content = "<p>Paris and Berlin</p>";
             string preview = null;
-            Insert(ref content, form =>
+            plugin.Insert(ref content, form =>
             {
                 GetLinks(form, "Paris,Berlin");
                 form.Controls.Find("_comBox", true).Cast<ComboBox>().First().SelectedIndex = 1;
@@ -105,7 +97,7 @@ namespace WriterPlugins.Tests
 
             string content = "<p>Berlin</p>";
             string title = null;
-            Insert(ref content, form =>
+            plugin.Insert(ref content, form =>
             {
                 title = form.Text;
                 GetLinks(form, "Berlin");
@@ -123,7 +115,7 @@ namespace WriterPlugins.Tests
         {
             string content = selected;
             string said = null;
-            Insert(ref content, form =>
+            plugin.Insert(ref content, form =>
             {
                 GetLinks(form, keywords);
                 form.Find<Button>("button1").PerformClick();
