@@ -1,6 +1,7 @@
 // Stand-in for Wikipedia's opensearch API, reached as an HTTP proxy: answers
-// GET http://<lang>.wikipedia.org/w/api.php?action=opensearch&search=<term> with ["<term>",["<title>",...]],
-// up to ten titles from titles.txt beside it that begin with the term.
+// GET http://<lang>.wikipedia.org/w/api.php?action=opensearch&search=<term> with
+// ["<term>",["<title>",...],["<description>",...],["<url>",...]] for up to ten titles from titles.txt beside it
+// that begin with the term; descriptions are empty, as Wikipedia's are.
 //   mono Wikipedia.exe <port>
 using System;
 using System.IO;
@@ -35,9 +36,10 @@ namespace Wikipedia
                     {
                         Console.WriteLine(uri.Host + " " + term);
                         status = "200 OK";
-                        body = "[\"" + term + "\",[" + string.Join(",", titles
-                            .Where(t => t.StartsWith(term.Trim(), StringComparison.OrdinalIgnoreCase))
-                            .Take(10).Select(t => "\"" + t + "\"")) + "]]";
+                        string[] found = titles.Where(t => t.StartsWith(term.Trim(), StringComparison.OrdinalIgnoreCase)).Take(10).ToArray();
+                        body = "[\"" + term + "\",[" + string.Join(",", found.Select(t => "\"" + t + "\"")) + "],[" +
+                            string.Join(",", found.Select(t => "\"\"")) + "],[" +
+                            string.Join(",", found.Select(t => "\"https://" + uri.Host + "/wiki/" + t.Replace(' ', '_') + "\"")) + "]]";
                     }
                     byte[] bytes = Encoding.UTF8.GetBytes(body);
                     byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: application/json; charset=utf-8\r\n" +
