@@ -59,7 +59,7 @@ namespace WriterPlugins.Tests
             });
 
             Assert.Equal(DialogResult.OK, result);
-            Assert.Equal(new[] { "Paris", "Paris Commune", "Paris Hilton", "Paris Saint-Germain F.C." }, candidates[0]);
+            Assert.Equal(new[] { "Paris", "Paris Commune", "Paris Hilton", "Paris Saint-Germain F.C.", "Paris, Texas" }, candidates[0]);
             Assert.Equal(new[] { "Berlin", "Berlin Wall", "Berliner Philharmoniker" }, candidates[1]);
             Assert.Equal("<p>" + Link("en", "Paris", "Paris") + " and " + Link("en", "Berlin", "Berlin") + "</p>", content);
         }

@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using WindowsLive.Writer.Api;
 
@@ -86,12 +89,11 @@ namespace WLW_Wikipedia_plugin
             string url = "http://" + F_Options._LangCodes[_Index] +
                 ".wikipedia.org/w/api.php?action=opensearch&search=" + Uri.EscapeDataString(KeyWord);
             string xresult = GetMessage(url);
-            xresult = xresult.Replace('[', ' ');
-            xresult = xresult.Replace(']', ' ');
-            xresult = xresult.Replace('"', ' ');
+            // [search, [titles], [descriptions], [urls]]: the search, then its titles; a search without one keeps an empty title
+            object[] parts = new JavaScriptSerializer().Deserialize<object[]>(xresult);
 
 
-            return xresult.Split(',');
+            return new[] { (string)parts[0] }.Concat(((IEnumerable)parts[1]).Cast<string>().DefaultIfEmpty("")).ToArray();
         }
 
         public string GetMessage(string Link)
