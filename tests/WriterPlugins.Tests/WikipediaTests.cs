@@ -83,6 +83,19 @@ namespace WriterPlugins.Tests
         }
 
         [Fact]
+        public void KeywordWithinAnEarlierLinkIsLeftAsItIs()
+        {
+            string content = "<p>The Berlin Wall stood in Berlin</p>";
+            plugin.Insert(ref content, form =>
+            {
+                GetLinks(form, "Berlin Wall,Berlin");
+                form.Find<Button>("button1").PerformClick();
+            });
+
+            Assert.Equal("<p>The " + Link("en", "Berlin Wall", "Berlin Wall") + " stood in " + Link("en", "Berlin", "Berlin") + "</p>", content);
+        }
+
+        [Fact]
         public void DefaultLanguageIsSearchedAndLinked()
         {
             Dialogs.Run(() =>

@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using WindowsLive.Writer.Api;
@@ -76,7 +77,8 @@ namespace WLW_Wikipedia_plugin
                          ((UC_KeyWords)flowLayoutPanel1.Controls[i])._lnkLbl.Tag.ToString() +
                          "\"target=\"_blank\">" + _splited[i] + "</a>";
 
-                    result = result.Replace(_splited[i], link);
+                    // not within a tag or a link's text, such as those of the links made for earlier keywords
+                    result = Regex.Replace(result, Regex.Escape(_splited[i]) + "(?![^<]*(>|</a>))", m => link);
                 }
                 webBrowser1.DocumentText = result;
             }
