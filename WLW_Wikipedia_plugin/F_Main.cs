@@ -18,13 +18,13 @@ namespace WLW_Wikipedia_plugin
         private int _Index;
 
 
-        public F_Main(ref string par1, ref IProperties par2)
+        public F_Main(ref string newContent, ref IProperties properties)
         {
             InitializeComponent();
-            content = par1;
-            _Index = par2.GetInt("Index", 0);
+            content = newContent;
+            _Index = properties.GetInt("Index", 0);
             _link = "http://" + F_Options._LangCodes[_Index] + ".wikipedia.org/wiki/";
-            webBrowser1.DocumentText = par1;
+            webBrowser1.DocumentText = newContent;
             this.Text = "Default language: " + F_Options._Languages[_Index];
         }
 
@@ -108,7 +108,7 @@ namespace WLW_Wikipedia_plugin
 
             HttpWebResponse response = (HttpWebResponse)httpWebRequest.GetResponse();
 
-            string strResponseValue = ""; ;
+            string strResponseValue = "";
 
             // Get the response stream  
             if (response.StatusCode != HttpStatusCode.OK)

@@ -529,10 +529,10 @@ namespace WLW_Wikipedia_plugin
 "tokipona" };
 
 
-        public F_Options(ref IProperties par)
+        public F_Options(ref IProperties pluginOptions)
         {
             InitializeComponent();
-            properties = par;
+            properties = pluginOptions;
             _comboBox.Items.AddRange(_Languages);
             _comboBox.SelectedIndex = properties.GetInt("Index", 0);
         }

@@ -9,10 +9,10 @@ namespace WLW_Wikipedia_plugin
     {
        private string _link;
 
-       public UC_KeyWords(string par)
+       public UC_KeyWords(string link)
        {
            InitializeComponent();
-           _link = par;
+           _link = link;
        }
 
         private void _lnkLbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
