@@ -43,7 +43,7 @@ namespace SkypeMoodText
         string SkypeUserName = "";
         String Content = "";
 
-        private void pictureBox6_Paint(object sender, PaintEventArgs e)
+        private void pictureBox10_Paint(object sender, PaintEventArgs e)
         {
             this.MlblTitle.Visible = false;
             e.Graphics.DrawString(MlblTitle.Text, MlblTitle.Font, new SolidBrush(MlblTitle.ForeColor),
@@ -54,7 +54,7 @@ namespace SkypeMoodText
         private int Mx, My;
         bool Mmove = false;
 
-        private void pictureBox6_MouseDown(object sender, MouseEventArgs e)
+        private void pictureBox10_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -64,13 +64,13 @@ namespace SkypeMoodText
             }
         }
 
-        private void pictureBox6_MouseUp(object sender, MouseEventArgs e)
+        private void pictureBox10_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
                 this.Mmove = false;
         }
 
-        private void pictureBox6_MouseMove(object sender, MouseEventArgs e)
+        private void pictureBox10_MouseMove(object sender, MouseEventArgs e)
         {
             if (this.Mmove)
                 this.Location = new Point(Control.MousePosition.X - this.Mx, Control.MousePosition.Y - this.My);
@@ -145,7 +145,7 @@ namespace SkypeMoodText
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void MbtnYes_Click(object sender, EventArgs e)
         {
             if (btCBinsertButton.Checked)
             {
@@ -340,7 +340,7 @@ namespace SkypeMoodText
             this.MbtnYes.TabIndex = 62;
             this.MbtnYes.Text = "OK";
             this.MbtnYes.UseVisualStyleBackColor = true;
-            this.MbtnYes.Click += new EventHandler(this.button1_Click);
+            this.MbtnYes.Click += new EventHandler(this.MbtnYes_Click);
             // 
             // groupBox1
             // 
@@ -488,10 +488,10 @@ namespace SkypeMoodText
             this.pictureBox10.Size = new Size(244, 32);
             this.pictureBox10.TabIndex = 144;
             this.pictureBox10.TabStop = false;
-            this.pictureBox10.MouseMove += new MouseEventHandler(this.pictureBox6_MouseMove);
-            this.pictureBox10.MouseDown += new MouseEventHandler(this.pictureBox6_MouseDown);
-            this.pictureBox10.Paint += new PaintEventHandler(this.pictureBox6_Paint);
-            this.pictureBox10.MouseUp += new MouseEventHandler(this.pictureBox6_MouseUp);
+            this.pictureBox10.MouseMove += new MouseEventHandler(this.pictureBox10_MouseMove);
+            this.pictureBox10.MouseDown += new MouseEventHandler(this.pictureBox10_MouseDown);
+            this.pictureBox10.Paint += new PaintEventHandler(this.pictureBox10_Paint);
+            this.pictureBox10.MouseUp += new MouseEventHandler(this.pictureBox10_MouseUp);
             // 
             // pictureBox11
             // 
